@@ -13,14 +13,14 @@ internal class Patches
     [HarmonyPrefix]
     public static void PreventInput(InputUpdater __instance)
     {
-         // Updaters with no linked player are skipped before IsLocalPlayer is read.
-         if (__instance.linkedPlayer != null)
-         if (__instance.linkedPlayer.IsLocalPlayer)
-         {
-             __instance.inputProfile.firstAbilityButton_IS_DOWN = false;
-             __instance.inputProfile.secondAbilityButton_IS_DOWN = false;
-             __instance.inputProfile.thirdAbilityButton_IS_DOWN = false;
-         }
+        // Updaters with no linked player are skipped before IsLocalPlayer is read.
+        if (__instance.linkedPlayer != null)
+        if (__instance.linkedPlayer.IsLocalPlayer)
+        {
+            __instance.inputProfile.firstAbilityButton_IS_DOWN = false;
+            __instance.inputProfile.secondAbilityButton_IS_DOWN = false;
+            __instance.inputProfile.thirdAbilityButton_IS_DOWN = false;
+        }
     }
 
     [HarmonyPatch(typeof(SlimeController), "UpdateSim")]
