@@ -14,8 +14,7 @@ internal class Patches
     public static void PreventInput(InputUpdater __instance)
     {
         // Updaters with no linked player are skipped before IsLocalPlayer is read.
-        if (__instance.linkedPlayer != null)
-        if (__instance.linkedPlayer.IsLocalPlayer)
+        if (__instance.linkedPlayer != null && __instance.linkedPlayer.IsLocalPlayer)
         {
             __instance.inputProfile.firstAbilityButton_IS_DOWN = false;
             __instance.inputProfile.secondAbilityButton_IS_DOWN = false;
