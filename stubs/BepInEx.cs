@@ -11,7 +11,7 @@ public class BepInPlugin : Attribute
     public BepInPlugin(string GUID, string Name, string Version) { }
 }
 
-public class BaseUnityPlugin : MonoBehaviour
+public class BaseUnityPlugin
 {
     protected ManualLogSource Logger = new();
 }

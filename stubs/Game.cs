@@ -23,7 +23,7 @@ public class InputProfile
     public bool thirdAbilityButton_IS_DOWN;
 }
 
-public class InputUpdater : MonoBehaviour
+public class InputUpdater
 {
     public Player linkedPlayer;
     public InputProfile inputProfile = new();
@@ -32,7 +32,7 @@ public class InputUpdater : MonoBehaviour
 
 public class AbilityReadyIndicator : MonoBehaviour;
 
-public class SlimeController : MonoBehaviour
+public class SlimeController
 {
     public int playerNumber;
     public AbilityReadyIndicator[] AbilityReadyIndicators;
